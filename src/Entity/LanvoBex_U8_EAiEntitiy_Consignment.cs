@@ -253,4 +253,96 @@ namespace LanvoBex.U8.EAiEntitiy
     }
 
 
+
+    /// <summary>
+    /// 销售发货单 表体
+    /// </summary>
+    public class ConsignmentBody
+    {
+        /// <summary>
+        /// 表头ID
+        /// </summary>
+        public string headid { get; set; }
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        public string warehouse_code { get; set; }
+        /// <summary>
+        /// 存货编码
+        /// </summary>
+        public string inventory_code { get; set; }
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public string quantity { get; set; }
+        /// <summary>
+        /// 件数
+        /// </summary>
+        public string num { get; set; }
+        public string ccomunitcode { get; set; }
+        public string cinvm_unit { get; set; }
+        public string cinva_unit { get; set; }
+        /// <summary>
+        /// 报价
+        /// </summary>
+        public string quotedprice { get; set; }
+        /// <summary>
+        /// 无税单价
+        /// </summary>
+        public string price { get; set; }
+        /// <summary>
+        /// 含税单价
+        /// </summary>
+        public string taxprice { get; set; }
+        /// <summary>
+        /// 无税金额
+        /// </summary>
+        public string money { get; set; }
+        /// <summary>
+        /// 税额
+        /// </summary>
+        public string tax { get; set; }
+        /// <summary>
+        /// 价税合计
+        /// </summary>
+        public string sum { get; set; }
+        public string discount { get; set; }
+        public string natprice { get; set; }
+        public string natmoney { get; set; }
+        public string nattax { get; set; }
+        public string natsum { get; set; }
+        public string natdiscount { get; set; }
+        /// <summary>
+        /// 批号
+        /// </summary>
+        public string batch { get; set; }
+        public string remark { get; set; }
+        public string backflag { get; set; }
+        public string backquantity { get; set; }
+        public string backnum { get; set; }
+        public string discount1 { get; set; }
+        public string discount2 { get; set; }
+        public string inventory_printname { get; set; }
+        /// <summary>
+        /// 税率
+        /// </summary>
+        public string taxrate { get; set; }
+        public string retail_price { get; set; }
+        public string retail_money { get; set; }
+        public string unitrate { get; set; }
+        public string unit_code { get; set; }
+        public string bqaneedcheck { get; set; }
+        public string bqaurgency { get; set; }
+        public string ExpiratDateCalcu { get; set; }
+        public string bsaleprice { get; set; }
+        public string overdate { get; set; }
+        /// <summary>
+        /// 是否赠品
+        /// </summary>
+        public string bgift { get; set; }
+        public string dmdate { get; set; }
+        public string fcusminprice { get; set; }
+        public string retailrealamount { get; set; }
+        public string retailsettleamount { get; set; }
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using LanvoBex.U8.EAiEntitiy;
 
 namespace FenvaLix.U8.EAiEntitiy
 {

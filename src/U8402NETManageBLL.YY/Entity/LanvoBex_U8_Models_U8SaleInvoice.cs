@@ -236,4 +236,147 @@ namespace LanvoBex.U8.Models
         public string ccusperson { get; set; }
         public List<U8SaleInvoiceBody> SaleInvoiceBody { get; set; }
     }
+
+    /// <summary>
+    /// sale_invoice 表体
+    /// </summary>
+    public class U8SaleInvoiceBody
+    {
+        /// <summary>
+        /// 表头ID
+        /// </summary>
+        public string mainid { get; set; }
+        public string body_outid { get; set; }
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        public string warehousecode { get; set; }
+        /// <summary>
+        /// 存货编码
+        /// </summary>
+        public string inventorycode { get; set; }
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public string quantity { get; set; }
+        /// <summary>
+        /// 件数
+        /// </summary>
+        public string number { get; set; }
+        /// <summary>
+        /// 报价
+        /// </summary>
+        public string quotedprice { get; set; }
+        public string originalprice { get; set; }
+        public string originaltaxedprice { get; set; }
+        public string originalmoney { get; set; }
+        public string originaltax { get; set; }
+        public string originalsum { get; set; }
+        public string originaldiscount { get; set; }
+        public string price { get; set; }
+        public string money { get; set; }
+        public string tax { get; set; }
+        public string sum { get; set; }
+        public string assistantunit { get; set; }
+        public string discount { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string memory { get; set; }
+        public string serial { get; set; }
+        public string amend { get; set; }
+        public string invaliddate { get; set; }
+        public string amendquantity { get; set; }
+        public string amendnumber { get; set; }
+        public string accountrate1 { get; set; }
+        public string accountrate2 { get; set; }
+        /// <summary>
+        /// 存货名称
+        /// </summary>
+        public string inventoryname { get; set; }
+        /// <summary>
+        /// 税率
+        /// </summary>
+        public string taxrate { get; set; }
+        public string define22 { get; set; }
+        public string define23 { get; set; }
+        public string define24 { get; set; }
+        public string define25 { get; set; }
+        public string define26 { get; set; }
+        public string define27 { get; set; }
+        public string retailprice { get; set; }
+        public string retailmoney { get; set; }
+        public string itemclasscode { get; set; }
+        public string itemcode { get; set; }
+        public string itemname { get; set; }
+        public string itemclassname { get; set; }
+        public string free1 { get; set; }
+        public string free2 { get; set; }
+        public string free3 { get; set; }
+        public string free4 { get; set; }
+        public string free5 { get; set; }
+        public string free6 { get; set; }
+        public string free7 { get; set; }
+        public string free8 { get; set; }
+        public string free9 { get; set; }
+        public string free10 { get; set; }
+        public string define28 { get; set; }
+        public string define29 { get; set; }
+        public string define30 { get; set; }
+        public string define31 { get; set; }
+        public string define32 { get; set; }
+        public string define33 { get; set; }
+        public string define34 { get; set; }
+        public string define35 { get; set; }
+        public string define36 { get; set; }
+        public string define37 { get; set; }
+        public string batchproperty1 { get; set; }
+        public string batchproperty2 { get; set; }
+        public string batchproperty3 { get; set; }
+        public string batchproperty4 { get; set; }
+        public string batchproperty5 { get; set; }
+        public string batchproperty6 { get; set; }
+        public string batchproperty7 { get; set; }
+        public string batchproperty8 { get; set; }
+        public string batchproperty9 { get; set; }
+        public string batchproperty10 { get; set; }
+        public string exchangerate { get; set; }
+        public string unitid { get; set; }
+        public string cmassunit { get; set; }
+        public string imassdate { get; set; }
+        public string dmdate { get; set; }
+        /// <summary>
+        /// 销售订单号
+        /// </summary>
+        public string cordercode { get; set; }
+        public string iorderrowno { get; set; }
+        public string cvmivencode { get; set; }
+        /// <summary>
+        /// 行号
+        /// </summary>
+        public string irowno { get; set; }
+        public string ExpirationDate { get; set; }
+        public int ExpiratDateCalcu { get; set; }
+        public string ExpirationItem { get; set; }
+        public string ReasonCode { get; set; }
+        public string cposition { get; set; }
+        public string cbookwhcode { get; set; }
+        public string retailpredate { get; set; }
+        public string retailpromode { get; set; }
+        /// <summary>
+        /// 是否赠品
+        /// </summary>
+        public int bgift { get; set; }
+        public decimal fcusminprice { get; set; }
+        public string cparentcode { get; set; }
+        public string cchildcode { get; set; }
+        public string icalctype { get; set; }
+        public string fchildqty { get; set; }
+        public string fchildrate { get; set; }
+        public string incomesub { get; set; }
+        public decimal retailrealamount { get; set; }
+        public decimal retailapportionamount { get; set; }
+        public decimal retailsettleamount { get; set; }
+        public string cfactorycode { get; set; }
+    }
 }

@@ -246,4 +246,123 @@ namespace LanvoBex.U8.EAiEntitiy
 
 
     }
+
+    /// <summary>
+    /// 销售订单 表体
+    /// </summary>
+    public class SaleOrderBody
+    {
+        /// <summary>
+        /// 表头ID
+        /// </summary>
+        public string id { get; set; }
+        /// <summary>
+        /// 外系统表体ID
+        /// </summary>
+        public string body_outid { get; set; }
+        /// <summary>
+        /// 存货编码（必输）
+        /// </summary>
+        public string inventorycode { get; set; }
+        /// <summary>
+        /// 预发货日期
+        /// </summary>
+        public string preparedate { get; set; }
+        /// <summary>
+        /// 数量（必输）
+        /// </summary>
+        public string quantity { get; set; }
+        /// <summary>
+        /// 件数
+        /// </summary>
+        public string num { get; set; }
+        /// <summary>
+        /// 报价
+        /// </summary>
+        public string quotedprice { get; set; }
+        /// <summary>
+        /// 无税单价
+        /// </summary>
+        public string unitprice { get; set; }
+        /// <summary>
+        /// 含税单价
+        /// </summary>
+        public string taxunitprice { get; set; }
+        /// <summary>
+        /// 无税金额
+        /// </summary>
+        public string money { get; set; }
+        /// <summary>
+        /// 税额
+        /// </summary>
+        public string tax { get; set; }
+        /// <summary>
+        /// 价税合计
+        /// </summary>
+        public string sum { get; set; }
+        public string assistantunit { get; set; }
+        public string discount { get; set; }
+        public string natunitprice { get; set; }
+        public string natmoney { get; set; }
+        public string nattax { get; set; }
+        public string natsum { get; set; }
+        public string natdiscount { get; set; }
+        public string memo { get; set; }
+        public string mid { get; set; }
+        public string discountrate { get; set; }
+        public string discountrate2 { get; set; }
+        /// <summary>
+        /// 税率
+        /// </summary>
+        public string taxrate { get; set; }
+        public string define22 { get; set; }
+        public string define23 { get; set; }
+        public string define24 { get; set; }
+        public string define25 { get; set; }
+        public string define26 { get; set; }
+        public string define27 { get; set; }
+        public string define28 { get; set; }
+        public string define29 { get; set; }
+        public string define30 { get; set; }
+        public string define31 { get; set; }
+        public string define32 { get; set; }
+        public string define33 { get; set; }
+        public string define34 { get; set; }
+        public string define35 { get; set; }
+        public string define36 { get; set; }
+        public string define37 { get; set; }
+        public string itemcode { get; set; }
+        public string item_class { get; set; }
+        public string itemname { get; set; }
+        public string itemclass_name { get; set; }
+        public string free1 { get; set; }
+        public string free2 { get; set; }
+        public string free3 { get; set; }
+        public string free4 { get; set; }
+        public string free5 { get; set; }
+        public string free6 { get; set; }
+        public string free7 { get; set; }
+        public string free8 { get; set; }
+        public string free9 { get; set; }
+        public string free10 { get; set; }
+        /// <summary>
+        /// 行号
+        /// </summary>
+        public string irowno { get; set; }
+        public string unitrate { get; set; }
+        public string unitcode { get; set; }
+        public string dreleasedate { get; set; }
+        public string dpredate { get; set; }
+        public string dpremodate { get; set; }
+        public string demandtype { get; set; }
+        public string demandcode { get; set; }
+        public string demandmemo { get; set; }
+        public string cdetailsdemandcode { get; set; }
+        public string bsaleprice { get; set; }
+        /// <summary>
+        /// 是否赠品
+        /// </summary>
+        public string bgift { get; set; }
+        public string fcusminprice { get; set; }
+    }
 }
