@@ -31,7 +31,7 @@ namespace LanvoBex.U8.DAO
                 }
                 else
                 {
-                    strSql.AppendLine("AND dDate='" + DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + "'");
+                    strSql.AppendLine("AND dDate='" + DateTime.Now.ToString("yyyy-MM-dd") + "'");
                 }
 
                 if (fphms.Count > 0)
