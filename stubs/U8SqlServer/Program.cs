@@ -104,11 +104,11 @@ namespace U8SqlServer
                         WriteMessage(stream, reply);
                     }
                 }
-                catch (Exception e) when (!(e is EndOfStreamException))
+                catch (EndOfStreamException) { } // the client hung up
+                catch (Exception e)
                 {
                     Console.Error.WriteLine("U8SqlServer: connection closed: " + e.Message);
                 }
-                catch (EndOfStreamException) { } // the client hung up
             }
         }
 
