@@ -1,3 +1,4 @@
+using System.Security;
 using System.Text;
 using LanvoBex.U8.EAiEntitiy;
 using System.Collections.Generic;
@@ -19,7 +20,7 @@ namespace LanvoBex.U8.CreateXML
                 //表头
                 stringBuilder.AppendLine(@"<header>");
                 foreach (var headerPro in transfer.header.GetType().GetProperties()) {
-                    stringBuilder.AppendLine($@"<{headerPro.Name}>{headerPro.GetValue(transfer.header)}</{headerPro.Name}>");
+                    stringBuilder.AppendLine($@"<{headerPro.Name}>{SecurityElement.Escape(headerPro.GetValue(transfer.header)?.ToString())}</{headerPro.Name}>");
                 }
                 stringBuilder.AppendLine(@"</header>");
                 //表体
@@ -27,7 +28,7 @@ namespace LanvoBex.U8.CreateXML
                 foreach (var body in transfer.bodys) {
                     stringBuilder.AppendLine(@"<entry>");
                     foreach (var bodyPro in body.GetType().GetProperties()) {
-                        stringBuilder.AppendLine($@"<{bodyPro.Name}>{bodyPro.GetValue(body)}</{bodyPro.Name}>");
+                        stringBuilder.AppendLine($@"<{bodyPro.Name}>{SecurityElement.Escape(bodyPro.GetValue(body)?.ToString())}</{bodyPro.Name}>");
                     }
                     stringBuilder.AppendLine(@"</entry>");
                 }

@@ -29,6 +29,7 @@ namespace LanvoBex.U8
         /// <returns></returns>
         public static string GetOughtPay(List<OughtPay> lists, string EAI_RegisterCode,bool IsReceiveFlag)
         {
+            lists = XmlText.Escape(lists);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             if (IsReceiveFlag)

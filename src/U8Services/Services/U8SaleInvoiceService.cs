@@ -27,6 +27,7 @@ namespace LanvoBex.U8
         /// <returns></returns>
         public static string SaleInvoiceXML(List<U8SaleInvoice> lists,string SenderNum)
         {
+            lists = XmlText.Escape(lists);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"saleinvoice\" sender=\""+SenderNum+"\"  docid=\"79048\" receiver=\"U8\" codeexchanged=\"N\" exportneedexch=\"N\" display=\"销售发票\" family=\"销售管理\"  >");

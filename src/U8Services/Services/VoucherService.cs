@@ -25,6 +25,7 @@ namespace LanvoBex.U8
         /// <returns></returns>
         public static string VoucherXML(List<Voucher> vouchers, string SenderNum)
         {
+            vouchers = XmlText.Escape(vouchers);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
 

@@ -13,6 +13,7 @@ namespace LanvoBex.U8.CreateXML
         /// </summary>
         public static String AddIncentory(LanvoBex.U8.EAiEntitiy.InventoryEAI invs, String EAI_RegisterCode)
         {
+            invs = XmlText.Escape(invs);
             StringBuilder stb = new StringBuilder();
             stb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             stb.AppendLine("<ufinterface proc=\"add\" roottag=\"inventory\" sender=\"" + EAI_RegisterCode + "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"存货档案\" family=\"基础档案\" version=\"2.0\" >");

@@ -16,6 +16,7 @@ namespace LanvoBex.U8.CreateXML
 
         public static string GetConsignment(List<Consignment> lists, string EAI_RegisterCode)
         {
+            lists = XmlText.Escape(lists);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"consignment\" sender=\"" + EAI_RegisterCode+ "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"销售发货单\" family=\"销售管理\" version=\"2.0\" >");

@@ -7,6 +7,7 @@ namespace LanvoBex.U8.CreateXML
     {
         public static string AddCustomer(CustomerEAI customer,string EAI_RegisterCode)
         {
+            customer = XmlText.Escape(customer);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"customer\" sender=\"" + EAI_RegisterCode+ "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"客户档案\" family=\"基础档案\" version=\"2.0\" >");

@@ -8,6 +8,7 @@ namespace LanvoBex.U8.CreateXML
     {
         public static string AddDepartment(DepartmentEAI item, string EAI_RegisterCode)
         {
+            item = XmlText.Escape(item);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"department\" sender=\"" + EAI_RegisterCode + "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"部门档案\" family=\"基础档案\" version=\"2.0\" >");
@@ -44,6 +45,7 @@ namespace LanvoBex.U8.CreateXML
 
         public static string QueryDepartment(DepartmentEAI item, string EAI_RegisterCode)
         {
+            item = XmlText.Escape(item);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine(string.Format("<ufinterface sender=\"{0}\" receiver=\"u8\" roottag=\"department\" docid=\"984050929\" proc=\"query\" codeexchanged=\"N\" exportneedexch=\"N\" paginate=\"0\" display=\"部门档案\" family=\"基础档案\" dynamicdate=\"{1}\" maxdataitems=\"20000\" bignoreextenduserdefines=\"y\" needpage=\"1\" totalpagenum=\"1\" needpaginate=\"y\" timestamp=\"0x0000000000440D5F\" lastquerydate=\"{2}\">", EAI_RegisterCode, DateTime.Now.ToString("MM/dd/yyyy"), DateTime.Now));

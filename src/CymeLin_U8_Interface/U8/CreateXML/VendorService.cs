@@ -17,6 +17,7 @@ namespace LanvoBex.U8.CreateXML
         /// <returns></returns>
         public static string AddVendor(LanvoBex.U8.EAiEntitiy.VendorEAI vendor,string EAI_RegisterCode)
         {
+            vendor = XmlText.Escape(vendor);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"vendor\" sender=\"" + EAI_RegisterCode + "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"供应商档案\" family=\"基础档案\" version=\"2.0\" >");

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Reflection;
+using System.Security;
 using LanvoBex.U8.EAiEntitiy;
 using Newtonsoft.Json;
 namespace LanvoBex.U8.CreateXML
@@ -16,6 +17,7 @@ namespace LanvoBex.U8.CreateXML
         [Obsolete]
         public static string AddWarehouse(WarehouseEAI warehouse, string EAI_RegisterCode)
         {
+            warehouse = XmlText.Escape(warehouse);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
             sb.AppendLine("<ufinterface proc=\"add\" roottag=\"warehouse\" sender=\"" + EAI_RegisterCode + "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"仓库档案\" family=\"基础档案\" version=\"2.0\" >");
@@ -84,7 +86,7 @@ namespace LanvoBex.U8.CreateXML
                 PropertyInfo[] properties = warehouse.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
                 foreach (PropertyInfo pro in properties)
                 {
-                    sb.AppendLine(string.Format("<{0}>{1}</{2}>", pro.Name, pro.GetValue(warehouse), pro.Name));
+                    sb.AppendLine(string.Format("<{0}>{1}</{2}>", pro.Name, SecurityElement.Escape(pro.GetValue(warehouse)?.ToString()), pro.Name));
                 }
                 sb.AppendLine("</warehouse>");
             }

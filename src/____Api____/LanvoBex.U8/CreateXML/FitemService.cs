@@ -1,3 +1,4 @@
+using System.Security;
 using System.Text;
 using LanvoBex.U8.EAiEntitiy;
 
@@ -12,7 +13,7 @@ namespace LanvoBex.U8.CreateXML
 
             tran.AppendLine("<ufinterface proc=\"add\" roottag=\"fitem\" sender=\"" + EAI_RegisterCode + "\" billtype=\"\" docid=\"\" receiver=\"U8\"  codeexchanged=\"N\" exportneedexch=\"N\" display=\"项目\" family=\"基础档案\" version=\"2.0\" >");
 
-            tran.AppendLine("<fitem citem_class=\"" + item.fitem.citem_class + "\" citem_name=\"" + item.fitem.citem_name + "\" citem_text=\"" + item.fitem.citem_text + "\" crule=\"" + item.fitem.crule + "\">");
+            tran.AppendLine("<fitem citem_class=\"" + SecurityElement.Escape(item.fitem.citem_class) + "\" citem_name=\"" + SecurityElement.Escape(item.fitem.citem_name) + "\" citem_text=\"" + SecurityElement.Escape(item.fitem.citem_text) + "\" crule=\"" + SecurityElement.Escape(item.fitem.crule) + "\">");
             tran.AppendLine("    <structure>");
             tran.AppendLine("<field citem_sqr=\"1\" cfield_name=\"I_id\" ctext=\"自动编号\" imode=\"0\" itype=\"1\" ilength=\"4\" iscale=\"0\" blist=\"False\" bsum=\"False\" bref=\"False\" isubitem=\"0\" idefine=\"\" bprimarykey=\"False\" isource=\"\" ctablename=\"\" cfieldname=\"\" iwidth=\"1500\" ialign=\"1\"/>");
             tran.AppendLine("<field citem_sqr=\"2\" cfield_name=\"citemcode\" ctext=\"项目编号\" imode=\"1\" itype=\"3\" ilength=\"60\" iscale=\"0\" blist=\"True\" bsum=\"False\" bref=\"True\" isubitem=\"0\" idefine=\"\" bprimarykey=\"False\" isource=\"\" ctablename=\"\" cfieldname=\"\" iwidth=\"1500\" ialign=\"1\"/> ");
@@ -32,12 +33,12 @@ namespace LanvoBex.U8.CreateXML
 
         public static void AddItem(ItemClass item, StringBuilder sb)
         {
-            sb.AppendLine("    <itemclass citemccode=\"" + item.citemccode + "\" citemcname=\"" + item.citemcname + "\" iitemcgrade=\"" + item.iitemcgrade + "\" bitemcend=\"" + item.bitemcend + "\">");
+            sb.AppendLine("    <itemclass citemccode=\"" + SecurityElement.Escape(item.citemccode) + "\" citemcname=\"" + SecurityElement.Escape(item.citemcname) + "\" iitemcgrade=\"" + SecurityElement.Escape(item.iitemcgrade) + "\" bitemcend=\"" + SecurityElement.Escape(item.bitemcend) + "\">");
             if (item._ItemClass == null)
             {
                 foreach (var pro in item.items)
                 {
-                    sb.AppendLine("<item i_id=\"" + pro.i_id + "\" citemcode=\"" + pro.citemcode + "\" citemname=\"" + pro.citemname + "\" bclose=\"" + pro.bclose + "\" citemccode=\"" + pro.citemccode + "\" iotherused=\"" + pro.iotherused + "\" cdirection=\"" + pro.cdirection + "\"/>");
+                    sb.AppendLine("<item i_id=\"" + SecurityElement.Escape(pro.i_id) + "\" citemcode=\"" + SecurityElement.Escape(pro.citemcode) + "\" citemname=\"" + SecurityElement.Escape(pro.citemname) + "\" bclose=\"" + SecurityElement.Escape(pro.bclose) + "\" citemccode=\"" + SecurityElement.Escape(pro.citemccode) + "\" iotherused=\"" + SecurityElement.Escape(pro.iotherused) + "\" cdirection=\"" + SecurityElement.Escape(pro.cdirection) + "\"/>");
                 }
             }
             else

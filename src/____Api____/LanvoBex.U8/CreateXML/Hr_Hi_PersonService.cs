@@ -8,6 +8,7 @@ namespace LanvoBex.U8.CreateXML
 
         public static string AddHr_Hi_Person(Hr_Hi_PersonEAI item, string EAI_RegisterCode)
         {
+            item = XmlText.Escape(item);
             StringBuilder tran = new StringBuilder();
             tran.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?> ");
 
