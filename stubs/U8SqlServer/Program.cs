@@ -80,6 +80,7 @@ namespace U8SqlServer
             }
             catch (SocketException) { } // stopped
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { } // stopped between two accepts
         }
 
         void Serve(TcpClient client)
