@@ -56,7 +56,7 @@ namespace LanvoBex.U8
                 sb.AppendLine($"            <revokeflag>{u8Model.revokeflag}</revokeflag>");
                 sb.AppendLine("        </voucher_head>");
                 sb.AppendLine("        <voucher_body>");
-                foreach (LanvoBex.U8.Models.Vouchers u8Body in u8Model.Vouchers)
+                foreach (Vouchers u8Body in u8Model.Vouchers)
                 {
                     sb.AppendLine("            <entry>");
                     sb.AppendLine($"                <entry_id>{u8Body.entry_id}</entry_id>");

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using LanvoBex.U8.EAiEntitiy;
 
 namespace LanvoBex.U8.CreateXML
 {
@@ -11,7 +12,7 @@ namespace LanvoBex.U8.CreateXML
         /// <summary>
         /// 根据制造商“存货id”增加存货
         /// </summary>
-        public static String AddIncentory(LanvoBex.U8.EAiEntitiy.InventoryEAI invs, String EAI_RegisterCode)
+        public static String AddIncentory(InventoryEAI invs, String EAI_RegisterCode)
         {
             invs = XmlText.Escape(invs);
             StringBuilder stb = new StringBuilder();
@@ -420,9 +421,9 @@ namespace LanvoBex.U8.CreateXML
         /// <summary>
         /// 查询存货（返回空的存货对象）
         /// </summary>
-        public static LanvoBex.U8.EAiEntitiy.InventoryEAI QueryIncentory(LanvoBex.U8.EAiEntitiy.InventoryEAI inventory, String EAI_RegisterCode)
+        public static InventoryEAI QueryIncentory(InventoryEAI inventory, String EAI_RegisterCode)
         {
-            return new LanvoBex.U8.EAiEntitiy.InventoryEAI();
+            return new InventoryEAI();
         }
 
     }

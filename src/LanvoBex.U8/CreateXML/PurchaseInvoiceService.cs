@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-
+using System.Text;
 using LanvoBex.U8.EAiEntitiy;
 
 namespace LanvoBex.U8.CreateXML
@@ -18,7 +18,7 @@ namespace LanvoBex.U8.CreateXML
         public static string GetPurchaseinvoice(List<PurchaseInvoice> lists, string EAI_RegisterCode)
         {
             lists = XmlText.Escape(lists);
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.AppendLine(@"<?xml version=""1.0"" encoding=""utf-8""?> ");
             stringBuilder.AppendLine(@"<ufinterface proc=""add"" roottag=""purchaseinvoice"" sender=""" + EAI_RegisterCode + @""" billtype="""" docid="""" receiver=""U8""  codeexchanged=""N"" exportneedexch=""N"" display=""采购发票"" family=""采购管理"" version=""2.0"" >");
             foreach (var item in lists)

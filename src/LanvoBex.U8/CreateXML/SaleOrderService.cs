@@ -22,7 +22,7 @@ namespace LanvoBex.U8.CreateXML
         public static string GetSaleOrder(List<SaleOrder> lists, string EAI_RegisterCode)
         {
             lists = XmlText.Escape(lists);
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.AppendLine(@"<?xml version=""1.0"" encoding=""utf-8""?> ");
             stringBuilder.AppendLine(@"<ufinterface proc=""add"" roottag=""saleorder"" sender=""" + EAI_RegisterCode + @""" billtype="""" docid="""" receiver=""U8""  codeexchanged=""N"" exportneedexch=""N"" display=""销售订单"" family=""销售管理"" version=""2.0"" >");
             foreach (var item in lists)

@@ -22,7 +22,7 @@ namespace LanvoBex.U8.CreateXML
         public static string GetStoreIn(List<StoreIn> lists, string EAI_RegisterCode)
         {
             lists = XmlText.Escape(lists);
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.AppendLine(@"<?xml version=""1.0"" encoding=""utf-8""?> ");
             stringBuilder.AppendLine(@"<ufinterface proc=""add"" roottag=""storein"" sender=""" + EAI_RegisterCode + @""" billtype="""" docid="""" receiver=""U8""  codeexchanged=""N"" exportneedexch=""N"" display=""入库单"" family=""库存管理"" version=""2.0"" >");
             foreach (var item in lists)

@@ -15,7 +15,7 @@ namespace LanvoBex.U8.CreateXML
         /// <param name="vendor"></param>
         /// <param name="EAI_RegisterCode">U8分配的企业代码，固定值</param>
         /// <returns></returns>
-        public static string AddVendor(LanvoBex.U8.EAiEntitiy.VendorEAI vendor,string EAI_RegisterCode)
+        public static string AddVendor(VendorEAI vendor,string EAI_RegisterCode)
         {
             vendor = XmlText.Escape(vendor);
             StringBuilder sb = new StringBuilder();
