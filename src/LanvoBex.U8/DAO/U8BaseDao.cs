@@ -13,7 +13,7 @@ namespace LanvoBex.U8.DAO
         {
             using (System.Data.IDbConnection conn = new System.Data.SqlClient.SqlConnection(connstring))
             {
-                List<Invoice> xsbodys = new List<Invoice>();
+                List<Invoice> invoices;
                 conn.Open();
 
 
@@ -37,25 +37,25 @@ namespace LanvoBex.U8.DAO
                 if (fphms.Count > 0)
                 {
                     strSql.AppendLine("AND cSBVCode NOT IN @cSBVCode");
-                    parameters.Add("cSBVCode", fphms.ToList());
+                    parameters.Add("cSBVCode", fphms);
                     
-                    xsbodys= conn.Query<Invoice>(strSql.ToString(), parameters).ToList();
+                    invoices = conn.Query<Invoice>(strSql.ToString(), parameters).ToList();
                 }
                 else
                 {
-                    xsbodys = conn.Query<Invoice>(strSql.ToString(), parameters).ToList();          
+                    invoices = conn.Query<Invoice>(strSql.ToString(), parameters).ToList();          
                 }
                     
 
-                foreach (Invoice body in xsbodys)
+                foreach (Invoice invoice in invoices)
                 {
 
                     string sql = "SELECT AutoID AS id, cInvCode AS spbm,cInvName AS spmc,iQuantity AS spsl,iQuotedPrice AS dj,iMoney AS je,iNatTax AS se,iTaxRate AS sl,SBVID AS fp_zzs_id FROM SaleBillVouchs where SBVID =@SBVID";
 
-                    body.mxs = conn.Query<Invoices>(sql, new { SBVID = body.id }).ToList();
+                    invoice.mxs = conn.Query<Invoices>(sql, new { SBVID = invoice.id }).ToList();
 
                 }
-                return xsbodys;
+                return invoices;
 
 
             }
