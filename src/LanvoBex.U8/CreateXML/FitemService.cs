@@ -36,9 +36,9 @@ namespace LanvoBex.U8.CreateXML
             sb.AppendLine("    <itemclass citemccode=\"" + SecurityElement.Escape(item.citemccode) + "\" citemcname=\"" + SecurityElement.Escape(item.citemcname) + "\" iitemcgrade=\"" + SecurityElement.Escape(item.iitemcgrade) + "\" bitemcend=\"" + SecurityElement.Escape(item.bitemcend) + "\">");
             if (item._ItemClass == null)
             {
-                foreach (var pro in item.items)
+                foreach (var projectItem in item.items)
                 {
-                    sb.AppendLine("<item i_id=\"" + SecurityElement.Escape(pro.i_id) + "\" citemcode=\"" + SecurityElement.Escape(pro.citemcode) + "\" citemname=\"" + SecurityElement.Escape(pro.citemname) + "\" bclose=\"" + SecurityElement.Escape(pro.bclose) + "\" citemccode=\"" + SecurityElement.Escape(pro.citemccode) + "\" iotherused=\"" + SecurityElement.Escape(pro.iotherused) + "\" cdirection=\"" + SecurityElement.Escape(pro.cdirection) + "\"/>");
+                    sb.AppendLine("<item i_id=\"" + SecurityElement.Escape(projectItem.i_id) + "\" citemcode=\"" + SecurityElement.Escape(projectItem.citemcode) + "\" citemname=\"" + SecurityElement.Escape(projectItem.citemname) + "\" bclose=\"" + SecurityElement.Escape(projectItem.bclose) + "\" citemccode=\"" + SecurityElement.Escape(projectItem.citemccode) + "\" iotherused=\"" + SecurityElement.Escape(projectItem.iotherused) + "\" cdirection=\"" + SecurityElement.Escape(projectItem.cdirection) + "\"/>");
                 }
             }
             else
