@@ -63,11 +63,11 @@ namespace LanvoBex.U8.CreateXML
         }
         public static string TFXML(WarehouseEAI warehouse, string EAICode)
         {
-            List<WarehouseEAI> info = new List<WarehouseEAI>
+            List<WarehouseEAI> warehouses = new List<WarehouseEAI>
             {
                 warehouse
             };
-            return TFXML(info, EAICode);
+            return TFXML(warehouses, EAICode);
         }
         /// <summary>
         /// 构建仓库档案XMl对象
