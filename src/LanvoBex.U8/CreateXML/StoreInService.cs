@@ -60,7 +60,6 @@ namespace LanvoBex.U8.CreateXML
                     stringBuilder.AppendLine(@"            <entry>");
                     stringBuilder.AppendLine(@"                <id>" + it.id + "</id>");
                     stringBuilder.AppendLine(@"                <inventorycode>" + it.inventorycode + "</inventorycode>");
-                    stringBuilder.AppendLine(@"                <inventorycode>" + it.inventorycode + "</inventorycode>");
                     stringBuilder.AppendLine(@"                <invname>" + it.invname + "</invname>");
                     stringBuilder.AppendLine(@"                <quantity>" + it.quantity + "</quantity>");
                     stringBuilder.AppendLine(@"                <cmassunitname>" + it.cmassunitname + "</cmassunitname>");
